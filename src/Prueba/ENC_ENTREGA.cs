@@ -27,7 +27,7 @@ namespace MainDemo.Module.BusinessObjects.Prueba
         public Guid Oid
         {
             get { return fOid; }
-            set { SetPropertyValue<Guid>("Oid", ref fOid, value); }
+            set { SetPropertyValue<Guid>(nameof(Oid), ref fOid, value); }
         }
 
 
