@@ -13,7 +13,7 @@ namespace DevExpress.Xpo {
                 return;
             var key = KeyOf(theObject.GetType());
             if (key.GetCustomAttribute<KeyAttribute>().AutoGenerate)
-                key.SetValue(theObject, key.PropertyType == typeof(Guid) ? (object)Guid.NewGuid() : objects.Count(o => o.GetType() == theObject.GetType()) + 1);
+                key.SetValue(theObject, key.PropertyType == typeof(Guid) ? Guid.NewGuid() : objects.Count(o => o.GetType() == theObject.GetType()) + 1);
             objects.Add(theObject);
         }
 
